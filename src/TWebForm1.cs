@@ -95,7 +95,7 @@ namespace WebForm1
 			this.BdpConnection1.ConnectionString = "assembly=Borland.Data.Interbase, Version=2.0.0.0, Culture=neutral, Publi" +
 				"cKeyToken=91d62ebb5b0d1b1b;vendorclient=gds32.dll;database" +
 				"=localhost:C:\\BiblData\\IB_BIBL.gdb;provider=Interbase;username=" +
-				"<username>;password=<password>";
+				"BIBL;password=bibl";
 			// 
 			// BdpDataAdapter1
 			// 
