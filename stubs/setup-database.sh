@@ -12,4 +12,4 @@ grep -qF 'C:\BiblData\IB_BIBL.gdb' /etc/firebird/3.0/databases.conf ||
 	printf '\nC:\\BiblData\\IB_BIBL.gdb = %s\n' "$database" >> /etc/firebird/3.0/databases.conf
 for i in $(seq 30); do gsec -display BIBL > /dev/null 2>&1 && break; sleep 1; done
 gsec -display BIBL | grep -q BIBL || gsec -add BIBL -pw bibl
-[ -f "$database" ] || isql-fb -q -i src/IB_BIBL.sql
+[ -f "$database" ] || isql-fb -q -b -i src/IB_BIBL.sql
