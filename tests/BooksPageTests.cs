@@ -51,8 +51,9 @@ namespace WebForm1.Tests
 			page.Book(99).Delete();
 			page.Save();
 
-			Assert.Null(new BooksPage().Book(99));
-			Assert.Equal(2, new BooksPage().Books.Rows.Count);
+			page = new BooksPage();
+			Assert.Null(page.Book(99));
+			Assert.Equal(2, page.Books.Rows.Count);
 		}
 
 		[Fact]
