@@ -160,7 +160,7 @@ namespace WebForm1
 			// bdpUpdateCommand1
 			// 
 			this.bdpUpdateCommand1.CommandOptions = ((string[])(null));
-			this.bdpUpdateCommand1.CommandText = @"UPDATE BOOKS SET BOOKID = ?, BNAME = ?, BAUTHOR = ?, BPUBLISH = ?, BYEAR = ?, BPAGES = ?, BISBN = ?, BSTAND = ?, BQUAN = ?, BPRICE = ?, BOPT = ?, BROZN = ? WHERE BOOKID = ? AND BNAME = ? AND BAUTHOR = ? AND BPUBLISH = ? AND BYEAR = ? AND BPAGES = ? AND BISBN = ? AND BSTAND = ? AND BQUAN = ? AND BPRICE = ? AND BOPT = ? AND BROZN = ?";
+			this.bdpUpdateCommand1.CommandText = @"UPDATE BOOKS SET BOOKID = ?, BNAME = ?, BAUTHOR = ?, BPUBLISH = ?, BYEAR = ?, BPAGES = ?, BISBN = ?, BSTAND = ?, BQUAN = ?, BPRICE = ?, BOPT = ?, BROZN = ? WHERE BOOKID = ? AND BNAME = ? AND BAUTHOR IS NOT DISTINCT FROM ? AND BPUBLISH IS NOT DISTINCT FROM ? AND BYEAR IS NOT DISTINCT FROM ? AND BPAGES IS NOT DISTINCT FROM ? AND BISBN IS NOT DISTINCT FROM ? AND BSTAND IS NOT DISTINCT FROM ? AND BQUAN IS NOT DISTINCT FROM ? AND BPRICE IS NOT DISTINCT FROM ? AND BOPT IS NOT DISTINCT FROM ? AND BROZN IS NOT DISTINCT FROM ?";
 			this.bdpUpdateCommand1.CommandType = System.Data.CommandType.Text;
 			this.bdpUpdateCommand1.Connection = this.BdpConnection1;
 			this.bdpUpdateCommand1.ParameterCount = ((System.Int16)(24));
@@ -195,9 +195,9 @@ namespace WebForm1
 			// bdpDeleteCommand1
 			// 
 			this.bdpDeleteCommand1.CommandOptions = ((string[])(null));
-			this.bdpDeleteCommand1.CommandText = "DELETE FROM BOOKS WHERE BOOKID = ? AND BNAME = ? AND BAUTHOR = ? AND BPUBLISH =" +
-				" ? AND BYEAR = ? AND BPAGES = ? AND BISBN = ? AND BSTAND = ? AND BQUAN = ? AND " +
-				"BPRICE = ? AND BOPT = ? AND BROZN = ?";
+			this.bdpDeleteCommand1.CommandText = "DELETE FROM BOOKS WHERE BOOKID = ? AND BNAME = ? AND BAUTHOR IS NOT DISTINCT FROM ? AND BPUBLISH IS NOT DISTINCT FROM" +
+				" ? AND BYEAR IS NOT DISTINCT FROM ? AND BPAGES IS NOT DISTINCT FROM ? AND BISBN IS NOT DISTINCT FROM ? AND BSTAND IS NOT DISTINCT FROM ? AND BQUAN IS NOT DISTINCT FROM ? AND " +
+				"BPRICE IS NOT DISTINCT FROM ? AND BOPT IS NOT DISTINCT FROM ? AND BROZN IS NOT DISTINCT FROM ?";
 			this.bdpDeleteCommand1.CommandType = System.Data.CommandType.Text;
 			this.bdpDeleteCommand1.Connection = this.BdpConnection1;
 			this.bdpDeleteCommand1.ParameterCount = ((System.Int16)(12));

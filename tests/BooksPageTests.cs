@@ -38,21 +38,26 @@ namespace WebForm1.Tests
 		{
 			var page = new BooksPage();
 			page.Books.Rows.Add(99, "Тестовая книга", "Автор", "Издательство", (short)2020, (short)100, "000-0", (short)1, (short)2, 10.5, 9.0, 11.0);
+			page.Books.Rows.Add(98, "Книга без автора");
 			page.Save();
 
 			page = new BooksPage();
 			Assert.Equal("Тестовая книга", page.Book(99)["BNAME"]);
 			Assert.Equal(10.5, page.Book(99)["BPRICE"]);
 			page.Book(99)["BNAME"] = "Изменённая книга";
+			page.Book(98)["BQUAN"] = (short)1;
 			page.Save();
 
 			page = new BooksPage();
 			Assert.Equal("Изменённая книга", page.Book(99)["BNAME"]);
+			Assert.Equal((short)1, page.Book(98)["BQUAN"]);
 			page.Book(99).Delete();
+			page.Book(98).Delete();
 			page.Save();
 
 			page = new BooksPage();
 			Assert.Null(page.Book(99));
+			Assert.Null(page.Book(98));
 			Assert.Equal(2, page.Books.Rows.Count);
 		}
 
