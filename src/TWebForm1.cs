@@ -124,23 +124,23 @@ namespace WebForm1
 			// 
 			// bdpSelectCommand1
 			// 
-			this.bdpSelectCommand1.CommandOptions = ((string[])(null));
+			this.bdpSelectCommand1.CommandOptions = null;
 			this.bdpSelectCommand1.CommandText = "SELECT * FROM BOOKS";
 			this.bdpSelectCommand1.CommandType = System.Data.CommandType.Text;
 			this.bdpSelectCommand1.Connection = this.BdpConnection1;
-			this.bdpSelectCommand1.ParameterCount = ((System.Int16)(0));
+			this.bdpSelectCommand1.ParameterCount = 0;
 			this.bdpSelectCommand1.SchemaName = null;
 			this.bdpSelectCommand1.Transaction = null;
 			this.bdpSelectCommand1.UpdatedRowSource = System.Data.UpdateRowSource.None;
 			// 
 			// bdpInsertCommand1
 			// 
-			this.bdpInsertCommand1.CommandOptions = ((string[])(null));
+			this.bdpInsertCommand1.CommandOptions = null;
 			this.bdpInsertCommand1.CommandText = "INSERT INTO BOOKS (BOOKID, BNAME, BAUTHOR, BPUBLISH, BYEAR, BPAGES, BISBN, BST" +
 				"AND, BQUAN, BPRICE, BOPT, BROZN ) VALUES ( ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
 			this.bdpInsertCommand1.CommandType = System.Data.CommandType.Text;
 			this.bdpInsertCommand1.Connection = this.BdpConnection1;
-			this.bdpInsertCommand1.ParameterCount = ((System.Int16)(12));
+			this.bdpInsertCommand1.ParameterCount = 12;
 			this.bdpInsertCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BOOKID", Borland.Data.Common.BdpType.Integer, Borland.Data.Common.BdpType.Unknown, 4, System.Data.ParameterDirection.Input, false, ((System.Byte)(4)), ((System.Byte)(0)), 4, "BOOKID", System.Data.DataRowVersion.Default, null));
 			this.bdpInsertCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BNAME", Borland.Data.Common.BdpType.AnsiString, Borland.Data.Common.BdpType.Unknown, 71, System.Data.ParameterDirection.Input, false, ((System.Byte)(70)), ((System.Byte)(0)), 70, "BNAME", System.Data.DataRowVersion.Default, null));
 			this.bdpInsertCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BAUTHOR", Borland.Data.Common.BdpType.AnsiString, Borland.Data.Common.BdpType.Unknown, 41, System.Data.ParameterDirection.Input, false, ((System.Byte)(40)), ((System.Byte)(0)), 40, "BAUTHOR", System.Data.DataRowVersion.Default, null));
@@ -159,11 +159,11 @@ namespace WebForm1
 			// 
 			// bdpUpdateCommand1
 			// 
-			this.bdpUpdateCommand1.CommandOptions = ((string[])(null));
+			this.bdpUpdateCommand1.CommandOptions = null;
 			this.bdpUpdateCommand1.CommandText = @"UPDATE BOOKS SET BOOKID = ?, BNAME = ?, BAUTHOR = ?, BPUBLISH = ?, BYEAR = ?, BPAGES = ?, BISBN = ?, BSTAND = ?, BQUAN = ?, BPRICE = ?, BOPT = ?, BROZN = ? WHERE BOOKID = ? AND BNAME = ? AND BAUTHOR IS NOT DISTINCT FROM ? AND BPUBLISH IS NOT DISTINCT FROM ? AND BYEAR IS NOT DISTINCT FROM ? AND BPAGES IS NOT DISTINCT FROM ? AND BISBN IS NOT DISTINCT FROM ? AND BSTAND IS NOT DISTINCT FROM ? AND BQUAN IS NOT DISTINCT FROM ? AND BPRICE IS NOT DISTINCT FROM ? AND BOPT IS NOT DISTINCT FROM ? AND BROZN IS NOT DISTINCT FROM ?";
 			this.bdpUpdateCommand1.CommandType = System.Data.CommandType.Text;
 			this.bdpUpdateCommand1.Connection = this.BdpConnection1;
-			this.bdpUpdateCommand1.ParameterCount = ((System.Int16)(24));
+			this.bdpUpdateCommand1.ParameterCount = 24;
 			this.bdpUpdateCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BOOKID", Borland.Data.Common.BdpType.Integer, Borland.Data.Common.BdpType.Unknown, 4, System.Data.ParameterDirection.Input, false, ((System.Byte)(4)), ((System.Byte)(0)), 4, "BOOKID", System.Data.DataRowVersion.Default, null));
 			this.bdpUpdateCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BNAME", Borland.Data.Common.BdpType.AnsiString, Borland.Data.Common.BdpType.Unknown, 71, System.Data.ParameterDirection.Input, false, ((System.Byte)(70)), ((System.Byte)(0)), 70, "BNAME", System.Data.DataRowVersion.Default, null));
 			this.bdpUpdateCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BAUTHOR", Borland.Data.Common.BdpType.AnsiString, Borland.Data.Common.BdpType.Unknown, 41, System.Data.ParameterDirection.Input, false, ((System.Byte)(40)), ((System.Byte)(0)), 40, "BAUTHOR", System.Data.DataRowVersion.Default, null));
@@ -194,13 +194,13 @@ namespace WebForm1
 			// 
 			// bdpDeleteCommand1
 			// 
-			this.bdpDeleteCommand1.CommandOptions = ((string[])(null));
+			this.bdpDeleteCommand1.CommandOptions = null;
 			this.bdpDeleteCommand1.CommandText = "DELETE FROM BOOKS WHERE BOOKID = ? AND BNAME = ? AND BAUTHOR IS NOT DISTINCT FROM ? AND BPUBLISH IS NOT DISTINCT FROM" +
 				" ? AND BYEAR IS NOT DISTINCT FROM ? AND BPAGES IS NOT DISTINCT FROM ? AND BISBN IS NOT DISTINCT FROM ? AND BSTAND IS NOT DISTINCT FROM ? AND BQUAN IS NOT DISTINCT FROM ? AND " +
 				"BPRICE IS NOT DISTINCT FROM ? AND BOPT IS NOT DISTINCT FROM ? AND BROZN IS NOT DISTINCT FROM ?";
 			this.bdpDeleteCommand1.CommandType = System.Data.CommandType.Text;
 			this.bdpDeleteCommand1.Connection = this.BdpConnection1;
-			this.bdpDeleteCommand1.ParameterCount = ((System.Int16)(12));
+			this.bdpDeleteCommand1.ParameterCount = 12;
 			this.bdpDeleteCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BOOKIDOriginal", Borland.Data.Common.BdpType.Integer, Borland.Data.Common.BdpType.Unknown, 4, System.Data.ParameterDirection.Input, false, ((System.Byte)(4)), ((System.Byte)(0)), 4, "BOOKID", System.Data.DataRowVersion.Original, null));
 			this.bdpDeleteCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BNAMEOriginal", Borland.Data.Common.BdpType.AnsiString, Borland.Data.Common.BdpType.Unknown, 71, System.Data.ParameterDirection.Input, false, ((System.Byte)(70)), ((System.Byte)(0)), 70, "BNAME", System.Data.DataRowVersion.Original, null));
 			this.bdpDeleteCommand1.Parameters.Add(new Borland.Data.Common.BdpParameter("BAUTHOROriginal", Borland.Data.Common.BdpType.AnsiString, Borland.Data.Common.BdpType.Unknown, 41, System.Data.ParameterDirection.Input, false, ((System.Byte)(40)), ((System.Byte)(0)), 40, "BAUTHOR", System.Data.DataRowVersion.Original, null));
