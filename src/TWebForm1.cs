@@ -76,9 +76,9 @@ namespace WebForm1
 			this.DataColumn21 = new System.Data.DataColumn();
 			this.DataColumn22 = new System.Data.DataColumn();
 			this.DataColumn23 = new System.Data.DataColumn();
-			((System.ComponentModel.ISupportInitialize)(this.DataSet1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.BdpDataAdapter1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.DataTable2)).BeginInit();
+			this.DataSet1.BeginInit();
+			this.BdpDataAdapter1.BeginInit();
+			this.DataTable2.BeginInit();
 			// 
 			// DataSet1
 			// 
@@ -295,9 +295,9 @@ namespace WebForm1
 			this.DataColumn23.ColumnName = "BROZN";
 			this.DataColumn23.DataType = typeof(double);
 			this.Load += new System.EventHandler(this.Page_Load);
-			((System.ComponentModel.ISupportInitialize)(this.DataSet1)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.BdpDataAdapter1)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.DataTable2)).EndInit();
+			this.DataSet1.EndInit();
+			this.BdpDataAdapter1.EndInit();
+			this.DataTable2.EndInit();
 
 		}
 
